@@ -137,9 +137,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
 
             if (bDecimals)
             {
-                // The quotient is cast through int, so changeover counts above int range wrap
-                // around.
-                nChangeOvers = (int)(dTemp / dChangeOver);
+                nChangeOvers = (long)(dTemp / dChangeOver);
                 dTemp -= nChangeOvers * dChangeOver;
             }
 
@@ -324,6 +322,19 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             }
 
 
+            // Round to the shown accuracy before hours and minutes are split off, so that the
+            // rounding carries: 59.6 s gives "0:01:00" and 0.9996 s at 3 digits "0:00:01.000".
+            if (lDecimalAccuracy > 0)
+            {
+                double dScale = Math.Pow(10, lDecimalAccuracy);
+                double dWhole = Math.Truncate(dValue);
+                dValue = dWhole + Math.Round((dValue - dWhole) * dScale, MidpointRounding.AwayFromZero) / dScale;
+            }
+            else
+            {
+                dValue = Math.Round(dValue, 0);
+            }
+
             int nHour, nMin, nSec;
             double dDecimals = 0;
             nHour = (int)Math.Truncate((dValue) / 3600);
@@ -336,8 +347,6 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             if (lDecimalAccuracy > 0)
             {
                 nSec = (int)Math.Truncate(dValue);
-                // The fraction is printed with a rounding format, so a value such as .9996 at 3
-                // digits can print as ".1000" and not carry into the seconds.
                 dDecimals = (dValue - nSec) * Math.Pow(10, lDecimalAccuracy);
                 string strAccu = string.Format(".{{0:");
 
@@ -351,8 +360,6 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             }
             else
             {
-                // With no decimals, the seconds are rounded, so 59.6 s can print as ":60" without
-                // carrying into the minutes.
                 nSec = (int)Math.Round(dValue, 0);
                 dDecimals = 0;
                 strDecimal = "";

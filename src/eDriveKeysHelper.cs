@@ -6,15 +6,12 @@ namespace GEN.DAQ.RPC.eDrive.Demo
     public class eDriveKeysHelper
     {
         /// <summary>
-        /// Converts a raw integer key to eDriveKeys, returning false when it lies outside the
-        /// enum's range.
+        /// Converts a raw integer key to eDriveKeys, returning false when the enum does not
+        /// define it.
         /// </summary>
         public static bool GeteDriveKeysEnum(int nKey, out eDriveKeys eDriveKey)
         {
-            // The range check assumes eDriveKeys values run contiguously from 0 with no gaps,
-            // since it compares against the count of names rather than the defined values.
-            int nMaxEnum = Enum.GetNames(typeof(eDriveKeys)).Length;
-            if ((nKey >= 0) && (nKey < nMaxEnum))
+            if (Enum.IsDefined(typeof(eDriveKeys), nKey))
             {
                 eDriveKey = (eDriveKeys)nKey;
                 return true;
@@ -26,7 +23,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         }
         /// <summary>
         /// Short name strips the "eDriveKey_" prefix, e.g. eDriveKey_P_in becomes "P_in"; unknown
-        /// keys return the number itself, e.g. 99 gives "99".
+        /// keys return the number itself, e.g. 300 gives "300".
         /// </summary>
         public static string GetKeyShortName(int nKey)
         {
@@ -57,6 +54,24 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         }
         public static string GetUnitFromKey(eDriveKeys key)
         {
+            // The keys listed here get their unit before the name rules below, which would
+            // otherwise catch eDriveKey_UpdateCounter ("eDriveKey_U") and eDriveKey_Start_in
+            // ("eDriveKey_S"). Every other key falls through to the name rules.
+            switch (key)
+            {
+                case eDriveKeys.eDriveKey_EngineStarted:
+                case eDriveKeys.eDriveKey_RecordingTime:
+                case eDriveKeys.eDriveKey_Start_in:
+                case eDriveKeys.eDriveKey_End_in:
+                case eDriveKeys.eDriveKey_Start_dr:
+                case eDriveKeys.eDriveKey_End: return "s";
+                case eDriveKeys.eDriveKey_UpdateCounter:
+                case eDriveKeys.eDriveKey_CycleCount_in:
+                case eDriveKeys.eDriveKey_CycleCount_dr:
+                case eDriveKeys.eDriveKey_Lambda_in:
+                case eDriveKeys.eDriveKey_Lambda_dr: return "";
+                
+            }
             string strKey = key.ToString();
             // Order matters: "_THD" is tested before the "eDriveKey_I" and "eDriveKey_U" prefixes,
             // so eDriveKey_I1_THD yields "%" rather than "A".
@@ -80,23 +95,6 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             // leading letters.
             if (strKey.Contains("eDriveKey_n")) return "1/min";
             if (strKey.Contains("eDriveKey_M")) return "Nm";
-            // Keys reaching this switch matched no prefix; the listed cases and every other key
-            // both fall back to an empty unit apart from the time keys.
-            switch (key)
-            {
-                case eDriveKeys.eDriveKey_EngineStarted:
-                case eDriveKeys.eDriveKey_RecordingTime:
-                case eDriveKeys.eDriveKey_Start_in:
-                case eDriveKeys.eDriveKey_End_in:
-                case eDriveKeys.eDriveKey_Start_dr:
-                case eDriveKeys.eDriveKey_End: return "s";
-                case eDriveKeys.eDriveKey_UpdateCounter:
-                case eDriveKeys.eDriveKey_CycleCount_in:
-                case eDriveKeys.eDriveKey_CycleCount_dr:
-                case eDriveKeys.eDriveKey_Lambda_in:
-                case eDriveKeys.eDriveKey_Lambda_dr: return "";
-                
-            }
             return "";
         }
         /// <summary>
@@ -234,13 +232,12 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         }
 
         /// <summary>
-        /// Same contiguity assumption as GeteDriveKeysEnum, applied to eDriveConfigKey; on failure
-        /// the out value is Calculator_UpdateRate and must not be used.
+        /// Same check as GeteDriveKeysEnum, applied to eDriveConfigKey; on failure the out value
+        /// is Calculator_UpdateRate and must not be used.
         /// </summary>
         public static bool GeteDriveConfigKeysEnum(int nKey, out eDriveConfigKey eDriveKey)
         {
-            int nMaxEnum = Enum.GetNames(typeof(eDriveConfigKey)).Length;
-            if ((nKey >= 0) && (nKey < nMaxEnum))
+            if (Enum.IsDefined(typeof(eDriveConfigKey), nKey))
             {
                 eDriveKey = (eDriveConfigKey)nKey;
                 return true;

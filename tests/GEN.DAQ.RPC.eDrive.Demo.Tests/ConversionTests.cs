@@ -46,7 +46,19 @@ namespace GEN.DAQ.RPC.eDrive.Demo.Tests
             Assert.Equal("-1:30", Conversion.ConvertChangeOverToString(-90, 0, 60, "s"));
         }
 
+        [Fact]
+        public void SecondsRoundingCarriesIntoMinutesAndSeconds()
+        {
+            Assert.Equal("0:01:00", Conversion.ConvertSecondsToString(59.6, 0));
+            Assert.Equal("0:00:01.000", Conversion.ConvertSecondsToString(0.9996, 3));
+            Assert.Equal("1:00:00.00", Conversion.ConvertSecondsToString(3599.999, 2));
+        }
 
+        [Fact]
+        public void ChangeOverCountBeyondIntRangeIsKept()
+        {
+            Assert.Equal("5000000000:00", Conversion.ConvertChangeOverToString(3e11, 0, 60, "s"));
+        }
 
         [Fact]
         public void SmallChangeOverValuesFallBackToEngineeringFormat()

@@ -20,7 +20,33 @@ namespace GEN.DAQ.RPC.eDrive.Demo.Tests
             Assert.Equal("Calculator_UpdateRate", eDriveKeysHelper.GetConfigKeyName(0));
         }
 
+        [Fact]
+        public void KnownKeysAreExactlyThoseTheEnumDefines()
+        {
+            Assert.Equal("eDriveKey_DQ0_IDirect_br", eDriveKeysHelper.GetKeyName(404));
+            Assert.Equal("300 (Unknown)", eDriveKeysHelper.GetKeyName(300));
+            Assert.Equal("242", eDriveKeysHelper.GetKeyShortName(242));
+            Assert.Equal("", eDriveKeysHelper.GetUnitFromKey(-1));
+            Assert.False(eDriveKeysHelper.GeteDriveKeysEnum(408, out _));
+            Assert.Equal("1 (Unknown)", eDriveKeysHelper.GetConfigKeyName(1));
+            Assert.False(eDriveKeysHelper.GeteDriveConfigKeysEnum(-1, out _));
+        }
 
+        [Fact]
+        public void UnitsFollowTheSwitchThenTheNameRules()
+        {
+            Assert.Equal("", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_UpdateCounter));
+            Assert.Equal("s", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_Start_in));
+            Assert.Equal("s", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_Start_dr));
+            Assert.Equal("s", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_RecordingTime));
+            Assert.Equal("%", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_I1_THD));
+            Assert.Equal("Nm/s", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_P_mech));
+            Assert.Equal("Hz", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_CycleFrequency_in));
+            Assert.Equal("1/min", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_n_motor));
+            Assert.Equal("Nm", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_M_AB));
+            Assert.Equal("var", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_Q3));
+            Assert.Equal("VA", eDriveKeysHelper.GetUnitFromKey(eDriveKeys.eDriveKey_S_in));
+        }
 
         [Fact]
         public void ConfigurationIsWrittenToAndReadFromTheServer()
