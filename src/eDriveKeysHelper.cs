@@ -89,7 +89,8 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             // those keeps that unit.
             if (strKey.Contains("Frequency")) return "Hz";
             if (strKey.Contains("eDriveKey_Efficiency")) return "%";
-            if (strKey.Contains("eDriveKey_Fundamental")) return "%";
+            if (strKey.Contains("eDriveKey_FundamentalRMS_U")) return "V";
+            if (strKey.Contains("eDriveKey_FundamentalRMS_I")) return "A";
             // "eDriveKey_n" and "eDriveKey_M" are tested last among the prefixes because Contains
             // matches substrings; an earlier placement could capture names that only share these
             // leading letters.

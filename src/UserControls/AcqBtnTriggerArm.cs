@@ -54,7 +54,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo.UserControls
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
 
-            this.Name = "AcqBtnTrigger";
+            this.Name = "AcqBtnTriggerArm";
             this.ResumeLayout(false);
         }
         #endregion
