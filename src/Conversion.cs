@@ -529,10 +529,8 @@ namespace GEN.DAQ.RPC.eDrive.Demo
 
             // Convert to double.
             dRetVal = dValue;
-            // Index 0 maps to 10^-24, so index * 3 - 24 gives the exponent. For example, "2k" has
-            // index 8 after the shift, giving 2 * 10^0... wait, no: 'k' is found at 7 and shifted
-            // to 8, giving 2 * 10^(8*3-24+3)? The actual result is 'k' at 7, shifted to 8, so
-            // exponent 0 here, and the shift applies from index 8 upward.
+            // Index 0 maps to 10^-24, so index * 3 - 24 gives the exponent. For example, 'k' is
+            // found at 8 and shifted to 9, so "2k" gives 2 * 10^3.
             dRetVal *= Math.Pow(10, nIndex * 3 - 24);
             return dRetVal;
 
