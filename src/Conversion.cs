@@ -348,7 +348,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
             {
                 nSec = (int)Math.Truncate(dValue);
                 dDecimals = (dValue - nSec) * Math.Pow(10, lDecimalAccuracy);
-                string strAccu = string.Format(".{{0:");
+                string strAccu = ".{0:";
 
                 for (int i = 0; i < lDecimalAccuracy; i++)
                 {
@@ -875,7 +875,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         {
             if (Points != 0)
             {
-                return Points / (double)72;
+                return Points / 72;
             }
             return 0;
         }

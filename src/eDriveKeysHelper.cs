@@ -263,11 +263,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         {
             int[] KeysIn = { (int)Key };
             double[] ValuesIn = { Value };
-            // The typed arrays are passed as System.Array because that is the parameter type the
-            // RPC method expects.
-            Array Keys = KeysIn;
-            Array Values = ValuesIn;
-            RPCServer.SeteDriveConfiguration(EngineId, Keys, Values);
+            RPCServer.SeteDriveConfiguration(EngineId, KeysIn, ValuesIn);
 
         }
         /// <summary>
@@ -279,9 +275,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         {
             string[] KeysIn = { KeyName };
             string[] ValuesIn = { KeyValue };
-            Array Keys = KeysIn;
-            Array Values = ValuesIn;
-            RPCServer.SeteDriveCreatorConfigStrings(EngineId, Keys, Values);
+            RPCServer.SeteDriveCreatorConfigStrings(EngineId, KeysIn, ValuesIn);
 
         }
         /// <summary>
