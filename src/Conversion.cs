@@ -30,17 +30,17 @@ namespace GEN.DAQ.RPC.eDrive.Demo
 
             // The negative sign is split off first so the truncation works on the magnitude. For
             // example, -3725 becomes "- 1:02:05".
-            int aHour = (int)Math.Truncate(lTmpSeconds / 3600.0);
-            lTmpSeconds = lTmpSeconds - (aHour * 3600);
+            int lHour = (int)Math.Truncate(lTmpSeconds / 3600.0);
+            lTmpSeconds = lTmpSeconds - (lHour * 3600);
 
-            int aMinutes = (int)Math.Truncate(lTmpSeconds / 60.0);
-            lTmpSeconds = lTmpSeconds - (aMinutes * 60);
+            int lMinutes = (int)Math.Truncate(lTmpSeconds / 60.0);
+            lTmpSeconds = lTmpSeconds - (lMinutes * 60);
 
-            int aSec = (int)Math.Truncate(lTmpSeconds);
+            int lSec = (int)Math.Truncate(lTmpSeconds);
 
             string lRetString = string.Format("{0}{1}:{2:00}:{3:00}",
-                                        lPrefix, aHour,
-                                        aMinutes, aSec);
+                                        lPrefix, lHour,
+                                        lMinutes, lSec);
             return lRetString;
         }
 
@@ -225,7 +225,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         /// Convert string to double with given High number value .
         /// </summary>
         /// <param name="strValue">String value for converting.</param>
-        /// <param name="changeOver">High number change over.</param>
+        /// <param name="dChangeOver">High number change over.</param>
         /// <returns>double converted from string.</returns>
         public static double ConvertStringToChangeOver(string strValue, double dChangeOver)
         {
@@ -719,7 +719,7 @@ namespace GEN.DAQ.RPC.eDrive.Demo
         /// Convert a double value to a string using the engineering settings.
         /// Trailing zeros are cut out, e.g. 22m2 => 22 m2, and not 22.0 m2.
         /// </summary>
-        /// <param name="Value">Input value to be represented</param>
+        /// <param name="dValue">Input value to be represented</param>
         /// <param name="Units">The unit the value represents</param>
         /// <param name="nMaxDecAcc">maximal decimal accurcy</param>
         /// <returns>The String to set the tag to</returns>
